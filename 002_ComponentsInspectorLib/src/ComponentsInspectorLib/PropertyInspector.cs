@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using JsonFx.Json;
+using Pathfinding.Serialization.JsonFx;
 
 namespace ComponentsInspectorLib
 {
@@ -24,8 +24,8 @@ namespace ComponentsInspectorLib
 
         private 标签属性设置 bq = null;
         /// <summary>
-        /// Replacing oneTabPageDatas drops every previously listed page. The 已有标签页 combo is not
-        /// rebuilt here, so it keeps showing the old ids until Refresh_Table_已有标签页 runs.
+        /// Replacing oneTabPageDatas drops every previously listed page, and RestTabPageInfo
+        /// empties the 已有标签页 combo with it.
         /// </summary>
         public void ShowTabPage()
         {
@@ -174,6 +174,7 @@ namespace ComponentsInspectorLib
             this.标签组方向.SelectedIndex = 0;
             this.单个页签宽度.Text = "";
             this.单个页签高度.Text = "";
+            this.Refresh_Table_已有标签页(null, false);
         }
 
         /// <summary>
@@ -189,6 +190,11 @@ namespace ComponentsInspectorLib
         public void Refresh_TabPage_标签页方向(int index)
         {
             this.标签组方向.SelectedIndex = index;
+        }
+
+        private void 标签组方向_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            callback(tabDir_TabChanged, this.标签组方向.SelectedIndex.ToString());
         }
 
         /// <summary>
@@ -982,6 +988,7 @@ namespace ComponentsInspectorLib
             this.标签组方向.Name = "标签组方向";
             this.标签组方向.Size = new System.Drawing.Size(121, 24);
             this.标签组方向.TabIndex = 109;
+            this.标签组方向.SelectedIndexChanged += new System.EventHandler(this.标签组方向_SelectedIndexChanged);
             // 
             // 添加标签
             // 
