@@ -135,15 +135,16 @@ return E, function(f) return function(...) return check(f(...)) end end";
     /// </summary>
     public static void PushVarObject(nint L, object o)
     {
-        if (o is string || o == null)
+        TypeCode code = Convert.GetTypeCode(o);
+        if (code == TypeCode.Empty || code == TypeCode.String)
         {
             Push(L, (string)o);
         }
-        else if (o is bool)
+        else if (code == TypeCode.Boolean)
         {
             Push(L, (bool)o);
         }
-        else if (Type.GetTypeCode(o.GetType()) >= TypeCode.SByte && Type.GetTypeCode(o.GetType()) <= TypeCode.Decimal)
+        else if (code >= TypeCode.SByte && code <= TypeCode.Decimal)
         {
             LuaDLL.lua_pushnumber(L, Convert.ToDouble(o));
         }
