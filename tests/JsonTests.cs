@@ -19,7 +19,8 @@ public class JsonTests
         var button = new ButtonPropertyData(new BasePropertyData { NodeShowName = "ok", width = 80 });
         button.imgData.imgPath = "Assets/ok.png";
         var plain = new HierarchyTreeData { NodeShowName = "plain", bindingObj = "scene object" };
-        root.childNodeList = new List<HierarchyTreeData> { text, image, button, new BasePropertyData { height = 5 }, plain };
+        var bare = new ButtonPropertyData(new BasePropertyData { NodeShowName = "bare" }) { imgData = null };
+        root.childNodeList = new List<HierarchyTreeData> { text, image, button, new BasePropertyData { height = 5 }, plain, bare };
 
         string json = Jsontext2.WriteData(new JsonSerialData { treeNodeData = new FormTreeNodeSerializeData(root), panelName = "main" }).ToString();
         Dictionary<string, object> export = Read(json);
@@ -37,6 +38,7 @@ public class JsonTests
         Assert.False(children[3].ContainsKey("content"));
         Assert.Equal("plain", children[4].TryGetString2("name"));
         Assert.Equal(0, children[4].TryGetInt2("x", -1));
+        Assert.Null(children[5].TryGet2<Dictionary<string, object>>("imgData")["imgPath"]);
         Assert.True(children.All(c => c.ContainsKey("childNodeList") && c["childNodeList"] == null));
 
         var copy = new FormTreeNodeSerializeData();
@@ -73,13 +75,14 @@ public class JsonTests
         Assert.Null(Jsontext2.ReadeData("{\"a\":"));
         Assert.Null(Jsontext2.ReadeData("{} trailing"));
         Assert.Equal("line1\nline2", Read("{\"a\":\"line1\\nline2\"}").TryGetString2("a"));
+        Assert.Equal("C:\\new\\bg.png", Read("{\"a\":\"C:\\\\new\\\\bg.png\"}").TryGetString2("a"));
     }
 
     [Fact]
     public void TypedReadsOfWhatTheReaderReturns()
     {
         Dictionary<string, object> d = Read("{\"i\":7,\"big\":5000000000,\"f\":3.5,\"neg\":-1,\"s\":\"txt\",\"b\":true," +
-            "\"ints\":[1,2],\"doubles\":[1.5,2.5],\"grid\":[[1,2],[3]],\"rows\":[[1,2],[0.5]],\"strs\":[\"a\",\"b\"],\"gaps\":[\"a\",null]}");
+            "\"ints\":[1,2],\"doubles\":[1.5,2.5],\"grid\":[[1,2],[3]],\"rows\":[[1,2],[0.5]],\"strs\":[\"a\",\"b\"],\"gaps\":[\"a\",null],\"n\":null}");
         Assert.Equal(7, d.TryGetInt2("i"));
         Assert.Equal(9, d.TryGetInt2("missing", 9));
         Assert.Equal(4, d.TryGetInt2("f", 4));
@@ -89,6 +92,8 @@ public class JsonTests
         Assert.Equal("txt", d.TryGetString2("s"));
         Assert.Equal("", d.TryGetString2("missing"));
         Assert.True(d.TryGetBool2("b"));
+        Assert.Equal(6, d.TryGetInt2("n", 6));
+        Assert.False(d.TryGetBool2("n"));
         Assert.Equal(new[] { 1, 2 }, d.TryGetIntArr2("ints"));
         Assert.Equal(new[] { 1.5f, 2.5f }, d.TryGetFloatArr2("doubles"));
         Assert.Equal(new[] { new[] { 1, 2 }, new[] { 3 } }, d.TryGetIntDyadicArr2("grid"));

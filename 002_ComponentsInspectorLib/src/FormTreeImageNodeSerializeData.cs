@@ -14,9 +14,11 @@ public class FormTreeImageNodeSerializeData : FormTreeNodeSerializeData
 		imgName = "";
 	}
 
-	public FormTreeImageNodeSerializeData(ImagePropertyData tpd) : base(tpd)
+	/// <summary>
+	/// A null tpd gives an empty node whose fields keep their defaults.
+	/// </summary>
+	public FormTreeImageNodeSerializeData(ImagePropertyData tpd) : base(tpd ?? new ImagePropertyData())
 	{
-		// A null tpd still reaches the base constructor first, which reads its fields.
 		if (tpd != null)
 		{
 			colorStr = tpd.colorStr;

@@ -53,9 +53,8 @@ public static class JsonParseUtil2{
         bool tempBool = false;
         if (dict != null && dict.ContainsKey(key))
         {
-            // A key that is present but holds null throws here on ToString.
             object tempDictObj = (object)dict[key];
-            if (!bool.TryParse(tempDictObj.ToString(), out tempBool))
+            if (!bool.TryParse(tempDictObj?.ToString(), out tempBool))
             {
             }
         }
@@ -83,8 +82,7 @@ public static class JsonParseUtil2{
         if (dict != null && dict.ContainsKey(key))
         {
             object tempDictObj = (object)dict[key];
-            // A stored null value throws on ToString before the parse is tried.
-            if (!int.TryParse(tempDictObj.ToString(), out result))
+            if (!int.TryParse(tempDictObj?.ToString(), out result))
             {
                 // TryParse has already written 0 into result, so the default must be restored
                 // here.
@@ -126,7 +124,7 @@ public static class JsonParseUtil2{
         if (dict != null && dict.ContainsKey(key))
         {
             object tempDictObj = dict[key];
-            if (!uint.TryParse(tempDictObj.ToString(), out result))
+            if (!uint.TryParse(tempDictObj?.ToString(), out result))
             {
                 result = defaultValue;
                 if (tempDictObj is string)
@@ -148,7 +146,7 @@ public static class JsonParseUtil2{
         if (dict != null && dict.ContainsKey(key))
         {
             object tempDictObj = dict[key];
-            if (!byte.TryParse(tempDictObj.ToString(), out result))
+            if (!byte.TryParse(tempDictObj?.ToString(), out result))
             {
                 result = defaultValue;
                 if (tempDictObj is string)
@@ -170,7 +168,7 @@ public static class JsonParseUtil2{
         if (dict != null && dict.ContainsKey(key))
         {
             object tempDictObj = dict[key];
-            if (!short.TryParse(tempDictObj.ToString(), out result))
+            if (!short.TryParse(tempDictObj?.ToString(), out result))
             {
                 result = defaultValue;
                 if (tempDictObj is string)
@@ -184,8 +182,7 @@ public static class JsonParseUtil2{
     }
 
     /// <summary>
-    /// Only this numeric reader checks for a stored null, returning the default instead of
-    /// throwing.
+    /// A stored null gives the default, as in the other numeric readers.
     /// </summary>
     public static float TryGetFloat2(this Dictionary<string, object> dict, string key, float defaultValue = default(float))
     {
@@ -220,7 +217,7 @@ public static class JsonParseUtil2{
         if (dict != null && dict.ContainsKey(key))
         {
             object tempDictObj = dict[key];
-            if (!double.TryParse(tempDictObj.ToString(), out result))
+            if (!double.TryParse(tempDictObj?.ToString(), out result))
             {
                 result = defaultValue;
                 if (tempDictObj is string)
@@ -239,7 +236,7 @@ public static class JsonParseUtil2{
         if (dict != null && dict.ContainsKey(key))
         {
             object tempDictObj = dict[key];
-            if (!long.TryParse(tempDictObj.ToString(), out result))
+            if (!long.TryParse(tempDictObj?.ToString(), out result))
             {
                 result = defaultValue;
                 if (tempDictObj is string)

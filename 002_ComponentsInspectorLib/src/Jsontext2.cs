@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using Pathfinding.Serialization.JsonFx;
 
 /// <summary>
@@ -69,8 +70,9 @@ public class Jsontext2
 			|| (text == "\n")
 			|| (text == "\r\n")
 			|| (text == "\r")) return null;
-		// Turns escaped "\n" sequences into real newlines before parsing.
-		text = text.Replace("\\n", "\n");
+		// Turns escaped "\n" sequences into real newlines before parsing; a "\n" whose backslash is
+		// itself escaped, as in "C:\\new", is left as it is.
+		text = Regex.Replace(text, @"(?<!\\)((?:\\\\)*)\\n", "$1\n");
 		var jsonReader = new JsonReader(text);
 		if (jsonReader != null)
 		{					
